@@ -15,9 +15,7 @@ namespace UnityEngine.UI
 
                 // Passing true includes labels on inactive children, so hidden labels also match
                 // the button state.
-                Text[] texts = btn.GetComponentsInChildren<Text>(true);
-
-                foreach (var text in texts)
+                foreach (var text in btn.GetComponentsInChildren<Text>(true))
                     text.SetEnabledColor(interactable);
             }
         }
